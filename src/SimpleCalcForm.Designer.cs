@@ -120,12 +120,14 @@ namespace SimpleCalc
             this.resetToolStripMenuItem.Name = "resetToolStripMenuItem";
             this.resetToolStripMenuItem.Size = new System.Drawing.Size(102, 22);
             this.resetToolStripMenuItem.Text = "Reset";
+            this.resetToolStripMenuItem.Click += new System.EventHandler(this.resetToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(102, 22);
             this.exitToolStripMenuItem.Text = "Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // modeToolStripMenuItem
             // 
@@ -140,6 +142,7 @@ namespace SimpleCalc
             this.switchModeToolStripMenuItem.Name = "switchModeToolStripMenuItem";
             this.switchModeToolStripMenuItem.Size = new System.Drawing.Size(127, 22);
             this.switchModeToolStripMenuItem.Text = "Advanced";
+            this.switchModeToolStripMenuItem.Click += new System.EventHandler(this.switchModeToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 
@@ -155,12 +158,14 @@ namespace SimpleCalc
             this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
             this.helpToolStripMenuItem1.Size = new System.Drawing.Size(107, 22);
             this.helpToolStripMenuItem1.Text = "Help!";
+            this.helpToolStripMenuItem1.Click += new System.EventHandler(this.helpToolStripMenuItem1_Click);
             // 
             // aboutToolStripMenuItem
             // 
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(107, 22);
             this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // labelMemoryOccupied
             // 
@@ -184,6 +189,7 @@ namespace SimpleCalc
             this.buttonBackspace.TabStop = false;
             this.buttonBackspace.Text = "Backspace";
             this.buttonBackspace.UseVisualStyleBackColor = true;
+            this.buttonBackspace.Click += new System.EventHandler(this.buttonBackspace_Click);
             // 
             // buttonClear
             // 
@@ -195,6 +201,7 @@ namespace SimpleCalc
             this.buttonClear.TabStop = false;
             this.buttonClear.Text = "Clear";
             this.buttonClear.UseVisualStyleBackColor = true;
+            this.buttonClear.Click += new System.EventHandler(this.buttonClear_Click);
             // 
             // buttonMemoryRecall
             // 
@@ -206,6 +213,7 @@ namespace SimpleCalc
             this.buttonMemoryRecall.TabStop = false;
             this.buttonMemoryRecall.Text = "MR";
             this.buttonMemoryRecall.UseVisualStyleBackColor = true;
+            this.buttonMemoryRecall.Click += new System.EventHandler(this.buttonMemoryRecall_Click);
             // 
             // buttonMemoryStore
             // 
@@ -217,6 +225,7 @@ namespace SimpleCalc
             this.buttonMemoryStore.TabStop = false;
             this.buttonMemoryStore.Text = "MS";
             this.buttonMemoryStore.UseVisualStyleBackColor = true;
+            this.buttonMemoryStore.Click += new System.EventHandler(this.buttonMemoryStore_Click);
             // 
             // buttonMemoryAdd
             // 
@@ -228,6 +237,7 @@ namespace SimpleCalc
             this.buttonMemoryAdd.TabStop = false;
             this.buttonMemoryAdd.Text = "M+";
             this.buttonMemoryAdd.UseVisualStyleBackColor = true;
+            this.buttonMemoryAdd.Click += new System.EventHandler(this.buttonMemoryAdd_Click);
             // 
             // buttonSquareRoot
             // 
@@ -239,6 +249,7 @@ namespace SimpleCalc
             this.buttonSquareRoot.TabStop = false;
             this.buttonSquareRoot.Text = "sqrt";
             this.buttonSquareRoot.UseVisualStyleBackColor = true;
+            this.buttonSquareRoot.Click += new System.EventHandler(this.buttonSquareRoot_Click);
             // 
             // buttonModulus
             // 
@@ -250,6 +261,7 @@ namespace SimpleCalc
             this.buttonModulus.TabStop = false;
             this.buttonModulus.Text = "%";
             this.buttonModulus.UseVisualStyleBackColor = true;
+            this.buttonModulus.Click += new System.EventHandler(this.buttonModulus_Click);
             // 
             // buttonInverse
             // 
@@ -261,6 +273,7 @@ namespace SimpleCalc
             this.buttonInverse.TabStop = false;
             this.buttonInverse.Text = "1/x";
             this.buttonInverse.UseVisualStyleBackColor = true;
+            this.buttonInverse.Click += new System.EventHandler(this.buttonInverse_Click);
             // 
             // buttonEquals
             // 
@@ -272,6 +285,7 @@ namespace SimpleCalc
             this.buttonEquals.TabStop = false;
             this.buttonEquals.Text = "=";
             this.buttonEquals.UseVisualStyleBackColor = true;
+            this.buttonEquals.Click += new System.EventHandler(this.buttonEquals_Click);
             // 
             // buttonMemoryClear
             // 
@@ -283,6 +297,7 @@ namespace SimpleCalc
             this.buttonMemoryClear.TabStop = false;
             this.buttonMemoryClear.Text = "MC";
             this.buttonMemoryClear.UseVisualStyleBackColor = true;
+            this.buttonMemoryClear.Click += new System.EventHandler(this.buttonMemoryClear_Click);
             // 
             // buttonPlusMinus
             // 
@@ -294,6 +309,7 @@ namespace SimpleCalc
             this.buttonPlusMinus.TabStop = false;
             this.buttonPlusMinus.Text = "+/-";
             this.buttonPlusMinus.UseVisualStyleBackColor = true;
+            this.buttonPlusMinus.Click += new System.EventHandler(this.buttonPlusMinus_Click);
             // 
             // buttonDecimalPoint
             // 
@@ -305,6 +321,7 @@ namespace SimpleCalc
             this.buttonDecimalPoint.TabStop = false;
             this.buttonDecimalPoint.Text = ".";
             this.buttonDecimalPoint.UseVisualStyleBackColor = true;
+            this.buttonDecimalPoint.Click += new System.EventHandler(this.buttonDecimalPoint_Click);
             // 
             // buttonDivide
             // 
@@ -316,6 +333,7 @@ namespace SimpleCalc
             this.buttonDivide.TabStop = false;
             this.buttonDivide.Text = "/";
             this.buttonDivide.UseVisualStyleBackColor = true;
+            this.buttonDivide.Click += new System.EventHandler(this.buttonDivide_Click);
             // 
             // buttonMultiply
             // 
@@ -327,6 +345,7 @@ namespace SimpleCalc
             this.buttonMultiply.TabStop = false;
             this.buttonMultiply.Text = "*";
             this.buttonMultiply.UseVisualStyleBackColor = true;
+            this.buttonMultiply.Click += new System.EventHandler(this.buttonMultiply_Click);
             // 
             // buttonSubtract
             // 
@@ -338,6 +357,7 @@ namespace SimpleCalc
             this.buttonSubtract.TabStop = false;
             this.buttonSubtract.Text = "-";
             this.buttonSubtract.UseVisualStyleBackColor = true;
+            this.buttonSubtract.Click += new System.EventHandler(this.buttonSubtract_Click);
             // 
             // buttonTwo
             // 
@@ -349,6 +369,7 @@ namespace SimpleCalc
             this.buttonTwo.TabStop = false;
             this.buttonTwo.Text = "2";
             this.buttonTwo.UseVisualStyleBackColor = true;
+            this.buttonTwo.Click += new System.EventHandler(this.buttonTwo_Click);
             // 
             // buttonThree
             // 
@@ -360,6 +381,7 @@ namespace SimpleCalc
             this.buttonThree.TabStop = false;
             this.buttonThree.Text = "3";
             this.buttonThree.UseVisualStyleBackColor = true;
+            this.buttonThree.Click += new System.EventHandler(this.buttonThree_Click);
             // 
             // buttonFour
             // 
@@ -371,6 +393,7 @@ namespace SimpleCalc
             this.buttonFour.TabStop = false;
             this.buttonFour.Text = "4";
             this.buttonFour.UseVisualStyleBackColor = true;
+            this.buttonFour.Click += new System.EventHandler(this.buttonFour_Click);
             // 
             // buttonFive
             // 
@@ -382,6 +405,7 @@ namespace SimpleCalc
             this.buttonFive.TabStop = false;
             this.buttonFive.Text = "5";
             this.buttonFive.UseVisualStyleBackColor = true;
+            this.buttonFive.Click += new System.EventHandler(this.buttonFive_Click);
             // 
             // buttonSix
             // 
@@ -393,6 +417,7 @@ namespace SimpleCalc
             this.buttonSix.TabStop = false;
             this.buttonSix.Text = "6";
             this.buttonSix.UseVisualStyleBackColor = true;
+            this.buttonSix.Click += new System.EventHandler(this.buttonSix_Click);
             // 
             // buttonSeven
             // 
@@ -404,6 +429,7 @@ namespace SimpleCalc
             this.buttonSeven.TabStop = false;
             this.buttonSeven.Text = "7";
             this.buttonSeven.UseVisualStyleBackColor = true;
+            this.buttonSeven.Click += new System.EventHandler(this.buttonSeven_Click);
             // 
             // buttonEight
             // 
@@ -415,6 +441,7 @@ namespace SimpleCalc
             this.buttonEight.TabStop = false;
             this.buttonEight.Text = "8";
             this.buttonEight.UseVisualStyleBackColor = true;
+            this.buttonEight.Click += new System.EventHandler(this.buttonEight_Click);
             // 
             // buttonNine
             // 
@@ -426,6 +453,7 @@ namespace SimpleCalc
             this.buttonNine.TabStop = false;
             this.buttonNine.Text = "9";
             this.buttonNine.UseVisualStyleBackColor = true;
+            this.buttonNine.Click += new System.EventHandler(this.buttonNine_Click);
             // 
             // buttonZero
             // 
@@ -437,6 +465,7 @@ namespace SimpleCalc
             this.buttonZero.TabStop = false;
             this.buttonZero.Text = "0";
             this.buttonZero.UseVisualStyleBackColor = true;
+            this.buttonZero.Click += new System.EventHandler(this.buttonZero_Click);
             // 
             // buttonAdd
             // 
@@ -449,6 +478,7 @@ namespace SimpleCalc
             this.buttonAdd.TabStop = false;
             this.buttonAdd.Text = "+";
             this.buttonAdd.UseVisualStyleBackColor = true;
+            this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
             // 
             // buttonOne
             // 
@@ -460,6 +490,7 @@ namespace SimpleCalc
             this.buttonOne.TabStop = false;
             this.buttonOne.Text = "1";
             this.buttonOne.UseVisualStyleBackColor = true;
+            this.buttonOne.Click += new System.EventHandler(this.buttonOne_Click);
             // 
             // textBoxDisplay
             // 
@@ -483,6 +514,7 @@ namespace SimpleCalc
             this.buttonSin.TabStop = false;
             this.buttonSin.Text = "sin(x)";
             this.buttonSin.UseVisualStyleBackColor = true;
+            this.buttonSin.Click += new System.EventHandler(this.buttonSin_Click);
             // 
             // buttonTan
             // 
@@ -493,6 +525,7 @@ namespace SimpleCalc
             this.buttonTan.TabStop = false;
             this.buttonTan.Text = "tan(x)";
             this.buttonTan.UseVisualStyleBackColor = true;
+            this.buttonTan.Click += new System.EventHandler(this.buttonTan_Click);
             // 
             // buttonLog
             // 
@@ -505,6 +538,7 @@ namespace SimpleCalc
             this.buttonLog.TabIndex = 61;
             this.buttonLog.TabStop = false;
             this.buttonLog.UseVisualStyleBackColor = true;
+            this.buttonLog.Click += new System.EventHandler(this.buttonLog_Click);
             // 
             // buttonCos
             // 
@@ -515,6 +549,7 @@ namespace SimpleCalc
             this.buttonCos.TabStop = false;
             this.buttonCos.Text = "cos(x)";
             this.buttonCos.UseVisualStyleBackColor = true;
+            this.buttonCos.Click += new System.EventHandler(this.buttonCos_Click);
             // 
             // buttonArctan
             // 
@@ -525,6 +560,7 @@ namespace SimpleCalc
             this.buttonArctan.TabStop = false;
             this.buttonArctan.Text = "arctan(x)";
             this.buttonArctan.UseVisualStyleBackColor = true;
+            this.buttonArctan.Click += new System.EventHandler(this.buttonArctan_Click);
             // 
             // buttonArccos
             // 
@@ -535,6 +571,7 @@ namespace SimpleCalc
             this.buttonArccos.TabStop = false;
             this.buttonArccos.Text = "arccos(x)";
             this.buttonArccos.UseVisualStyleBackColor = true;
+            this.buttonArccos.Click += new System.EventHandler(this.buttonArccos_Click);
             // 
             // buttonArcsin
             // 
@@ -545,6 +582,7 @@ namespace SimpleCalc
             this.buttonArcsin.TabStop = false;
             this.buttonArcsin.Text = "arcsin(x)";
             this.buttonArcsin.UseVisualStyleBackColor = true;
+            this.buttonArcsin.Click += new System.EventHandler(this.buttonArcsin_Click);
             // 
             // buttonEx
             // 
@@ -555,6 +593,7 @@ namespace SimpleCalc
             this.buttonEx.TabStop = false;
             this.buttonEx.Text = "e^x";
             this.buttonEx.UseVisualStyleBackColor = true;
+            this.buttonEx.Click += new System.EventHandler(this.buttonEx_Click);
             // 
             // buttonCot
             // 
@@ -565,6 +604,7 @@ namespace SimpleCalc
             this.buttonCot.TabStop = false;
             this.buttonCot.Text = "cot(x)";
             this.buttonCot.UseVisualStyleBackColor = true;
+            this.buttonCot.Click += new System.EventHandler(this.buttonCot_Click);
             // 
             // buttonSec
             // 
@@ -575,6 +615,7 @@ namespace SimpleCalc
             this.buttonSec.TabStop = false;
             this.buttonSec.Text = "sec(x)";
             this.buttonSec.UseVisualStyleBackColor = true;
+            this.buttonSec.Click += new System.EventHandler(this.buttonSec_Click);
             // 
             // buttonCsc
             // 
@@ -585,6 +626,7 @@ namespace SimpleCalc
             this.buttonCsc.TabStop = false;
             this.buttonCsc.Text = "csc(x)";
             this.buttonCsc.UseVisualStyleBackColor = true;
+            this.buttonCsc.Click += new System.EventHandler(this.buttonCsc_Click);
             // 
             // buttonLn
             // 
@@ -595,6 +637,7 @@ namespace SimpleCalc
             this.buttonLn.TabStop = false;
             this.buttonLn.Text = "ln(x)";
             this.buttonLn.UseVisualStyleBackColor = true;
+            this.buttonLn.Click += new System.EventHandler(this.buttonLn_Click);
             // 
             // buttonPower
             // 
@@ -605,6 +648,7 @@ namespace SimpleCalc
             this.buttonPower.TabStop = false;
             this.buttonPower.Text = "x^y";
             this.buttonPower.UseVisualStyleBackColor = true;
+            this.buttonPower.Click += new System.EventHandler(this.buttonPower_Click);
             // 
             // buttonCubed
             // 
@@ -615,6 +659,7 @@ namespace SimpleCalc
             this.buttonCubed.TabStop = false;
             this.buttonCubed.Text = "x^3";
             this.buttonCubed.UseVisualStyleBackColor = true;
+            this.buttonCubed.Click += new System.EventHandler(this.buttonCubed_Click);
             // 
             // buttonSquared
             // 
@@ -625,6 +670,7 @@ namespace SimpleCalc
             this.buttonSquared.TabStop = false;
             this.buttonSquared.Text = "x^2";
             this.buttonSquared.UseVisualStyleBackColor = true;
+            this.buttonSquared.Click += new System.EventHandler(this.buttonSquared_Click);
             // 
             // labelMemoryValue
             // 
@@ -655,6 +701,7 @@ namespace SimpleCalc
             this.buttonDecToFrac.TabStop = false;
             this.buttonDecToFrac.Text = "D -> F";
             this.buttonDecToFrac.UseVisualStyleBackColor = true;
+            this.buttonDecToFrac.Click += new System.EventHandler(this.buttonDecToFrac_Click);
             // 
             // buttonLog10
             // 
@@ -666,6 +713,7 @@ namespace SimpleCalc
             this.buttonLog10.TabIndex = 79;
             this.buttonLog10.TabStop = false;
             this.buttonLog10.UseVisualStyleBackColor = true;
+            this.buttonLog10.Click += new System.EventHandler(this.buttonLog10_Click);
             // 
             // buttonFactorial
             // 
@@ -676,6 +724,7 @@ namespace SimpleCalc
             this.buttonFactorial.TabStop = false;
             this.buttonFactorial.Text = "!";
             this.buttonFactorial.UseVisualStyleBackColor = true;
+            this.buttonFactorial.Click += new System.EventHandler(this.buttonFactorial_Click);
             // 
             // panelAdvanced
             // 
@@ -758,6 +807,8 @@ namespace SimpleCalc
             this.Name = "SimpleCalcForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = " SimpleCalc";
+            this.Load += new System.EventHandler(this.SimpleCalcForm_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPressed);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.panelAdvanced.ResumeLayout(false);

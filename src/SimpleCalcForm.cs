@@ -733,6 +733,19 @@ namespace SimpleCalc
             // reaches the focused control.
             e.Handled = true;
         }
+        /// <summary>
+        /// The arrow keys raise no KeyPress, so Up and Down reach KeyPressed here as their key
+        /// values, '&amp;' (38) and '(' (40).
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Up || keyData == Keys.Down)
+            {
+                KeyPressed(this, new KeyPressEventArgs((char)keyData));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
 
         /// <summary>
         /// Finishes the pending binary operation so a new operator or function can follow it.
