@@ -131,11 +131,11 @@ namespace SimpleCalc
                 clearDisplay = false;
             }
             // An empty display gets "0." rather than "0", so leading zeros cannot pile up. Typing
-            // 0 then 5 gives "0.5".
-            if (textBoxDisplay.Text != "")
-                textBoxDisplay.Text += "0";
-            else if (textBoxDisplay.Text == "-")
+            // 0 then 5 gives "0.5", and after a lone "-" it gives "-0.5".
+            if (textBoxDisplay.Text == "-")
                 textBoxDisplay.Text += "0.";
+            else if (textBoxDisplay.Text != "")
+                textBoxDisplay.Text += "0";
             else
                 textBoxDisplay.Text = "0.";
             buttonEquals.Focus();
@@ -459,6 +459,9 @@ namespace SimpleCalc
 
             if (singleOperandFunction)
             {
+                // Cleared first, so the chained Calculate(operation) computes the pending
+                // operation instead of chaining again.
+                singleOperandFunction = false;
                 try
                 {
                     if (operationPending)
@@ -475,7 +478,6 @@ namespace SimpleCalc
 
             // These run before the switch, so every completed calculation ends the pending state,
             // and the next digit replaces the result.
-            singleOperandFunction = false;
             clearDisplay = true;
             operationPending = false;
 
@@ -503,6 +505,9 @@ namespace SimpleCalc
                     break;
                 case "modulation":
                     result = operand1 % operand2;
+                    break;
+                case "power":
+                    result = Math.Pow(operand1, operand2);
                     break;
                 case "squareRoot":
                     // A negative radicand shows the root of its magnitude with a " * i" suffix,

@@ -30,6 +30,10 @@ namespace SimpleCalc.Tests
             Assert.Equal("", form.Display);
             form.Press("+/-", "9", "sqrt", "Backspace");
             Assert.Equal("3", form.Display);
+            form.Press("Clear", "0", "5");
+            Assert.Equal("0.5", form.Display);
+            form.Press("Clear", "+/-", "0", "5");
+            Assert.Equal("-0.5", form.Display);
         }
 
         [Fact]
@@ -107,6 +111,26 @@ namespace SimpleCalc.Tests
             Assert.Equal("120", form.Display);
             form.Press("3", "+/-", "!");
             Assert.Equal("Invalid Input", form.Display);
+        }
+
+        [Fact]
+        public void PowerRaisesToTheSecondOperandAndChains()
+        {
+            form.MenuItem("switchModeToolStripMenuItem").PerformClick();
+            form.Press("2", "x^y", "3", "=");
+            Assert.Equal("8", form.Display);
+            form.Press("2", "x^y", "3", "+", "1", "=");
+            Assert.Equal("9", form.Display);
+        }
+
+        [Fact]
+        public void FunctionWhileAnOperationIsPendingUsesTheChainedResult()
+        {
+            form.MenuItem("switchModeToolStripMenuItem").PerformClick();
+            form.Press("2", "+", "3", "x^2");
+            Assert.Equal("25", form.Display);
+            form.Press("2", "+", "7", "sqrt");
+            Assert.Equal("3", form.Display);
         }
 
         [Fact]
