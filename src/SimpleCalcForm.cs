@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using SimpleCalc.Forms;
 
 namespace SimpleCalc
 {
@@ -313,6 +314,11 @@ namespace SimpleCalc
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutForm f = new AboutForm();
+            f.Show();
+        }
+        private void graphToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            GraphDialogForm f = new GraphDialogForm();
             f.Show();
         }
 
