@@ -234,15 +234,18 @@ namespace SimpleCalc
         private void buttonPlusMinus_Click(object sender, EventArgs e)
         {
             // When an operator has just been pressed and the display still shows operand1, this
-            // starts a negative second operand. Clearing clearDisplay lets the next digit append
-            // after the "-".
+            // starts a negative second operand; on an empty display, a negative first operand.
+            // Clearing clearDisplay lets the next digit append after the "-".
             if (operationPending && textBoxDisplay.Text == operand1.ToString())
             {
                 textBoxDisplay.Text = "-";
                 clearDisplay = false;
             }
             else if (!operationPending && textBoxDisplay.Text == "")
+            {
                 textBoxDisplay.Text = "-";
+                clearDisplay = false;
+            }
             else if (textBoxDisplay.Text != "")
             {
                 try

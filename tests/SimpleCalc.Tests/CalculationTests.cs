@@ -175,6 +175,8 @@ namespace SimpleCalc.Tests
             Assert.Equal("1", form.Display);
             form.Type("3*-2=");
             Assert.Equal("-6", form.Display);
+            form.Type("C-5*2=");
+            Assert.Equal("-10", form.Display);
             form.Type("C");
             Assert.Equal("", form.Display);
             form.Type("1.255\bNI");
