@@ -502,9 +502,10 @@ namespace SimpleCalc
                     result = operand1 * operand2;
                     break;
                 case "division":
-                    // A zero divisor never reaches the division. Text is shown instead of a
-                    // number, and the method returns before the NaN check.
-                    if (operand2 != 0)
+                    // A zero divisor reaches the division only in 0 / 0, whose NaN the check below
+                    // shows as invalid. Otherwise text is shown instead of a number, and the method
+                    // returns before the NaN check.
+                    if (operand2 != 0 || operand1 == 0)
                         result = operand1 / operand2;
                     else
                         if (operand1 > 0)
@@ -617,11 +618,13 @@ namespace SimpleCalc
 
         /// <summary>
         /// The input is truncated toward negative infinity first, so 4.7 gives 4! = 24. Results
-        /// above 170! overflow a double to infinity.
+        /// above 170! overflow a double to infinity, which is returned without recursing.
         /// </summary>
         private double factorial(double d)
         {
             double fact = Math.Floor(d);
+            if (fact > 170)
+                return Double.PositiveInfinity;
             return factorial2(fact);
         }
         private double factorial2(double fact)
@@ -888,13 +891,14 @@ namespace SimpleCalc
             else
             {
                 num = value;
-                // Values up to 1, including negatives, are scaled by ten until their magnitude
-                // reaches 10. For example, 0.25 becomes 25 / 100, which reduces to 1 / 4, and -2.5
-                // becomes -5 / 2. Zero skips the loop and shows "0 / 1".
-                while (num != 0 && Math.Abs(num) < 10)
+                // Values up to 1, including negatives, are scaled by ten until they are whole and
+                // their magnitude reaches 10. For example, 0.25 becomes 25 / 100, which reduces to
+                // 1 / 4, 0.123 becomes 123 / 1000, and -2.5 becomes -5 / 2. Zero skips the loop and
+                // shows "0 / 1". Each step runs in decimal, so 0.57 scales to exactly 57.
+                while (num != 0 && (Math.Abs(num) < 10 || num != Math.Floor(num)))
                 {
                     denom *= 10;
-                    num *= 10;
+                    num = (double)((decimal)num * 10);
                 }
                 GCFac = GCD(num, denom);
                 num /= GCFac;

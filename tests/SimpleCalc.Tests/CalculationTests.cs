@@ -111,6 +111,8 @@ namespace SimpleCalc.Tests
             Assert.Equal("120", form.Display);
             form.Press("3", "+/-", "!");
             Assert.Equal("Invalid Input", form.Display);
+            form.Press("1", "0", "0", "0", "0", "0", "0", "!");
+            Assert.Equal(double.PositiveInfinity.ToString(), form.Display);
         }
 
         [Fact]
@@ -160,6 +162,8 @@ namespace SimpleCalc.Tests
             Assert.Equal("9 / 4", form.Display);
             form.Press("0", "2", "5", "D -> F");
             Assert.Equal("1 / 4", form.Display);
+            form.Press("0", "1", "2", "3", "D -> F");
+            Assert.Equal("123 / 1000", form.Display);
             form.Press("2", ".", "5", "+/-", "D -> F");
             Assert.Equal("-5 / 2", form.Display);
             form.Press("Clear", "D -> F");
