@@ -60,6 +60,7 @@ namespace SimpleCalc.Forms
             SolidBrush brush = new SolidBrush(Color.White);
             graphicDraw.FillRectangle(brush, 0, 0, width, height);
             brush.Dispose();
+            graphicDraw.Dispose();
             pbGraph.Image = graph;
         }
 
@@ -98,9 +99,13 @@ namespace SimpleCalc.Forms
 
 
             brush.Dispose();
+            graphicDraw.Dispose();
 
-
+            // The previous image is disposed once it is replaced, so no bitmap is left behind.
+            Image previous = pbGraph.Image;
             pbGraph.Image = graph;
+            if (previous != null)
+                previous.Dispose();
         }
 
         protected override void Dispose(bool disposing)
@@ -109,6 +114,9 @@ namespace SimpleCalc.Forms
             {
                 components.Dispose();
             }
+            // The timer is not in components, so it is stopped and released here.
+            if (disposing)
+                timer.Dispose();
             base.Dispose(disposing);
         }
 

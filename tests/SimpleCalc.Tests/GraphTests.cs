@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
@@ -16,6 +17,8 @@ namespace SimpleCalc.Tests
             {
                 form.MenuItem("graphToolStripMenuItem").PerformClick();
                 GraphDialogForm graph = Application.OpenForms.OfType<GraphDialogForm>().Single();
+                PictureBox graphBox = (PictureBox)graph.Controls.Find("pbGraph", true)[0];
+                Image first = graphBox.Image;
                 try
                 {
                     for (int i = 0; i < 20; i++)
@@ -24,7 +27,9 @@ namespace SimpleCalc.Tests
                         Application.DoEvents();
                     }
                     Assert.True(double.Parse(graph.Controls.Find("lCurrentStep", true)[0].Text) > 0.01);
-                    Bitmap picture = (Bitmap)((PictureBox)graph.Controls.Find("pbGraph", true)[0]).Image;
+                    // A replaced image is disposed, and GDI+ refuses to read a disposed one.
+                    Assert.Throws<ArgumentException>(() => first.Width);
+                    Bitmap picture = (Bitmap)graphBox.Image;
                     int[] colours = Enumerable.Range(0, picture.Width).SelectMany(x => Enumerable.Range(0, picture.Height)
                         .Select(y => picture.GetPixel(x, y).ToArgb())).Distinct().ToArray();
                     Assert.Contains(Color.Blue.ToArgb(), colours);
