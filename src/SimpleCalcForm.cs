@@ -869,9 +869,9 @@ namespace SimpleCalc
             {
                 // For values above 1 the digits after the point in the display text fix the power
                 // of ten. For example, "2.25" gives 225 / 100, which reduces by a GCD of 25 to 9 /
-                // 4.
+                // 4. A display in exponent notation, such as "2.5E+20", is already whole.
                 int index = s.IndexOf('.');
-                if (index >= 0)
+                if (index >= 0 && s.IndexOf('E') < 0)
                 {
                     num = Double.Parse(s.Remove(index, 1));
                     denominator = s.Length - index - 1;

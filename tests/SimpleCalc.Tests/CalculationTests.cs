@@ -166,6 +166,9 @@ namespace SimpleCalc.Tests
             Assert.Equal("123 / 1000", form.Display);
             form.Press("2", ".", "5", "+/-", "D -> F");
             Assert.Equal("-5 / 2", form.Display);
+            form.Type("25000000000000000000*10=");
+            form.Press("D -> F");
+            Assert.Equal("2.5E+20 / 1", form.Display);
             form.Press("Clear", "D -> F");
             Assert.Equal("Invalid Input", form.Display);
         }
