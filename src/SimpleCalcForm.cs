@@ -855,7 +855,7 @@ namespace SimpleCalc
             }
             double num = 0;
             double denom = 1;
-            double denominator = 0;
+            double decimalPlaces = 0;
             double GCFac = 0;
             string s = textBoxDisplay.Text;
             double value;
@@ -874,14 +874,14 @@ namespace SimpleCalc
                 if (index >= 0 && s.IndexOf('E') < 0)
                 {
                     num = Double.Parse(s.Remove(index, 1));
-                    denominator = s.Length - index - 1;
+                    decimalPlaces = s.Length - index - 1;
                 }
                 else
                     num = value;
-                while (denominator > 0)
+                while (decimalPlaces > 0)
                 {
                     denom *= 10;
-                    denominator--;
+                    decimalPlaces--;
                 }
                 GCFac = GCD(num, denom);
                 num /= GCFac;
